@@ -153,26 +153,25 @@ namespace CopyCleaner {
 			}
 
 			// Lines are split only on "\r\n", so a lone "\n" or "\r" is not treated as a break and
-			// stays inside a line. Every piece gets "\r\n" back unless one-line mode is on, so the
-			// result always ends with one extra trailing break.
+			// stays inside a line. Unless one-line mode is on, "\r\n" goes back between the pieces
+			// only, so no break is added at the end.
 			string[] lines = Regex.Split(outputString, "\r\n");
-			foreach (var line in lines) {
-				outputString2 += line.Trim(' ', '\t');
-				if (!OneLineCheckEdit.Checked) {
+			for (int i = 0; i < lines.Length; i++) {
+				outputString2 += lines[i].Trim(' ', '\t');
+				if (!OneLineCheckEdit.Checked && i < lines.Length - 1) {
 					outputString2 += "\r\n";
 				}
 			}
 			outputString = outputString2;
 
-			// Runs after the trim, so only spaces inside a line are collapsed; "a   b" becomes "a
-			// b". Tabs are turned into spaces only afterwards, so "a \t b" ends up as "a   b" and
-			// keeps all three spaces.
+			// Tab runs are always replaced, whatever the options say; "a\t\tb" becomes "a b".
+			outputString = Regex.Replace(outputString, @"(\t){1,}", " ");
+
+			// Runs after the trim and the tabs, so only spaces inside a line are collapsed, the
+			// ones made from tabs included; "a   b" and "a \t b" both become "a b".
 			if (ExtraSpacesCheckEdit.Checked) {
 				outputString = Regex.Replace(outputString, @"( ){2,}", " ");
 			}
-
-			// Tab runs are always replaced, whatever the options say; "a\t\tb" becomes "a b".
-			outputString = Regex.Replace(outputString, @"(\t){1,}", " ");
 
 			// An empty find box skips the replace step entirely, so an empty pattern never matches
 			// between every character.
@@ -276,14 +275,13 @@ namespace CopyCleaner {
 					int selectionStart = TextMemoEdit.SelectionStart;
 					int selectionLength = TextMemoEdit.SelectionLength;
 					// The text is built by hand rather than by a native paste, so textHistory is
-					// set before the change. The caret is placed at the start of the inserted
-					// text, not at its end.
+					// set before the change. The caret is placed at the end of the inserted text.
 					if (selectionLength > 0) {
 						text = text.Remove(selectionStart, selectionLength);
 					}
 					text = text.Insert(selectionStart, Clipboard.GetText());
 					TextMemoEdit.Text = text;
-					TextMemoEdit.SelectionStart = selectionStart;
+					TextMemoEdit.SelectionStart = selectionStart + text.Length - textHistory.Length + selectionLength;
 					TextMemoEdit.ScrollToCaret();
 					return true;
 				}

@@ -1,0 +1,10 @@
+using DevExpress.XtraEditors;
+
+namespace CopyCleaner {
+	public partial class AboutForm : XtraForm {
+		public AboutForm() {
+			InitializeComponent();
+			ProgramInfoLabel.Text = Program.ProgramConfiguration.GetProgramInfoString();
+		}
+	}
+}

@@ -45,7 +45,7 @@ namespace CopyCleaner.Tests
             string home = Ui.NewFolder();
             string config = Path.Combine(home, "Copy Cleaner", "Program.config");
             Ui.RunProgram(home, folder => File.Exists(Path.Combine(folder, "Persistence", "MainForm.xml")));
-            Assert.Equal(1, Program.DeserializeDataFromFile<ProgramConfiguration>(config, false).FileVersion);
+            Assert.Equal(new ProgramConfiguration().GetCurrentFileVersion(), Program.DeserializeDataFromFile<ProgramConfiguration>(config, false).FileVersion);
             using (MainForm form = Ui.Start())
             {
                 Assert.Equal("Copy Cleaner", form.Text);

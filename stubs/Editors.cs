@@ -114,11 +114,12 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>
-        /// An index outside the list selects nothing, as a saved index can outlive its entry.
+        /// The index of the box's text in its list, typed or picked. An index outside the list
+        /// selects nothing, as a saved index can outlive its entry.
         /// </summary>
         public new int SelectedIndex
         {
-            get { return base.SelectedIndex; }
+            get { return Items.IndexOf(Text); }
             set { base.SelectedIndex = value >= 0 && value < Items.Count ? value : -1; }
         }
     }

@@ -24,6 +24,12 @@ namespace DevExpress.XtraLayout
 
     public class LayoutControl : Panel, ISupportInitialize
     {
+        public LayoutControl()
+        {
+            // Scroll bars when the area is smaller than its layout, so every control can be reached.
+            AutoScroll = true;
+        }
+
         public LayoutControlGroup Root { get; set; }
         public LayoutControlCustomizationOptions OptionsCustomizationForm { get; } = new LayoutControlCustomizationOptions();
 

@@ -190,12 +190,12 @@ namespace CopyCleaner.Tests
                 ComboBox replace = form.Get<ComboBox>("ReplaceRegexComboBoxEdit");
                 Clean(form, "x", "1");
                 Clean(form, "y", "2");
-                find.SelectedIndex = 0;
-                replace.SelectedIndex = 1;
                 find.ContextMenuStrip.Items[0].PerformClick();
                 replace.ContextMenuStrip.Items[0].PerformClick();
-                Assert.Equal(new[] { "y" }, find.Items.Cast<string>());
-                Assert.Equal(new[] { "y" }, SavedHistory("FindRegex.config"));
+                find.Text = "z";
+                find.ContextMenuStrip.Items[0].PerformClick();
+                Assert.Equal(new[] { "x" }, find.Items.Cast<string>());
+                Assert.Equal(new[] { "x" }, SavedHistory("FindRegex.config"));
                 Assert.Equal(new[] { "1" }, replace.Items.Cast<string>());
                 Assert.Equal(new[] { "1" }, SavedHistory("ReplaceRegex.config"));
                 find.ContextMenuStrip.Items[1].PerformClick();

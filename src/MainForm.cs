@@ -279,9 +279,10 @@ namespace CopyCleaner {
 					if (selectionLength > 0) {
 						text = text.Remove(selectionStart, selectionLength);
 					}
-					text = text.Insert(selectionStart, Clipboard.GetText());
+					string pasted = Clipboard.GetText();
+					text = text.Insert(selectionStart, pasted);
 					TextMemoEdit.Text = text;
-					TextMemoEdit.SelectionStart = selectionStart + text.Length - textHistory.Length + selectionLength;
+					TextMemoEdit.SelectionStart = selectionStart + pasted.Length;
 					TextMemoEdit.ScrollToCaret();
 					return true;
 				}

@@ -54,7 +54,13 @@ namespace CopyCleaner {
 			if (findRegexFileInfo.Exists) {
 				using (FileStream fs = new FileStream(findRegexFileInfo.FullName, FileMode.Open)) {
 					var serializer = new XmlSerializer(typeof(List<HistoryItem>));
-					findHistoryItems = (List<HistoryItem>)serializer.Deserialize(fs);
+					// A corrupt or truncated file, e.g. from a failed save, gives an empty history.
+					try {
+						findHistoryItems = (List<HistoryItem>)serializer.Deserialize(fs);
+					}
+					catch (InvalidOperationException) {
+						findHistoryItems = new List<HistoryItem>();
+					}
 					// Stored items are sorted on load, to match the order that ProcessButton_Click
 					// keeps and the combo box shows.
 					findHistoryItems = findHistoryItems.OrderBy(x => x.RegExText).ToList();
@@ -72,7 +78,12 @@ namespace CopyCleaner {
 			if (replaceRegexFileInfo.Exists) {
 				using (FileStream fs = new FileStream(replaceRegexFileInfo.FullName, FileMode.Open)) {
 					var serializer = new XmlSerializer(typeof(List<HistoryItem>));
-					replaceHistoryItems = (List<HistoryItem>)serializer.Deserialize(fs);
+					try {
+						replaceHistoryItems = (List<HistoryItem>)serializer.Deserialize(fs);
+					}
+					catch (InvalidOperationException) {
+						replaceHistoryItems = new List<HistoryItem>();
+					}
 					replaceHistoryItems = replaceHistoryItems.OrderBy(x => x.RegExText).ToList();
 				}
 			}
@@ -102,7 +113,10 @@ namespace CopyCleaner {
 		}
 
 		private void CopyButton_Click(object sender, EventArgs e) {
-			Clipboard.SetText(TextMemoEdit.Text);
+			// The clipboard takes no empty text, so an empty text area copies nothing.
+			if (TextMemoEdit.Text.Length > 0) {
+				Clipboard.SetText(TextMemoEdit.Text);
+			}
 			TextMemoEdit.Focus();
 		}
 
@@ -110,6 +124,9 @@ namespace CopyCleaner {
 			this.findHistoryItems = new List<HistoryItem>();
 			UpdateFindRegexComboBox();
 			SaveFindHistoryItems();
+			// No entry is left, so the saved selection is cleared too.
+			Program.ProgramConfiguration.FindRegExSelectedIndex = -1;
+			Program.ProgramConfiguration.Save();
 		}
 
 		private void FindRemoveSelectedContextMenuItem_Click(object sender, EventArgs e) {
@@ -121,6 +138,9 @@ namespace CopyCleaner {
 				FindRegexComboBoxEdit.Properties.Items.RemoveAt(FindRegexComboBoxEdit.SelectedIndex);
 				FindRegexComboBoxEdit.Text = "";
 				SaveFindHistoryItems();
+				// The box is emptied, so the saved selection is cleared; its index would now name another entry.
+				Program.ProgramConfiguration.FindRegExSelectedIndex = -1;
+				Program.ProgramConfiguration.Save();
 			}
 		}
 
@@ -228,6 +248,9 @@ namespace CopyCleaner {
 			this.replaceHistoryItems = new List<HistoryItem>();
 			UpdateReplaceRegexComboBox();
 			SaveReplaceHistoryItems();
+			// No entry is left, so the saved selection is cleared too.
+			Program.ProgramConfiguration.ReplaceRegExSelectedIndex = -1;
+			Program.ProgramConfiguration.Save();
 		}
 
 		private void ReplaceRemoveSelectedContextMenuItem_Click(object sender, EventArgs e) {
@@ -238,6 +261,9 @@ namespace CopyCleaner {
 				ReplaceRegexComboBoxEdit.Properties.Items.RemoveAt(ReplaceRegexComboBoxEdit.SelectedIndex);
 				ReplaceRegexComboBoxEdit.Text = "";
 				SaveReplaceHistoryItems();
+				// The box is emptied, so the saved selection is cleared; its index would now name another entry.
+				Program.ProgramConfiguration.ReplaceRegExSelectedIndex = -1;
+				Program.ProgramConfiguration.Save();
 			}
 		}
 
@@ -287,11 +313,11 @@ namespace CopyCleaner {
 					return true;
 				}
 				if (keyData == (Keys.C | Keys.Control)) {
-					// With nothing selected, the whole text is copied.
+					// With nothing selected, the whole text is copied, unless it is empty.
 					if (TextMemoEdit.SelectionLength > 0) {
 						TextMemoEdit.Copy();
 					}
-					else {
+					else if (TextMemoEdit.Text.Length > 0) {
 						Clipboard.SetText(TextMemoEdit.Text);
 					}
 					return true;
@@ -329,20 +355,20 @@ namespace CopyCleaner {
 		/// </summary>
 		private void SaveFindHistoryItems() {
 			XmlSerializer ser = new XmlSerializer(typeof(List<HistoryItem>));
-			FileStream fs = new FileStream(findRegexFileInfo.FullName, FileMode.Create);
-			XmlWriter writer = new XmlTextWriter(fs, Encoding.Unicode);
-			ser.Serialize(writer, findHistoryItems);
-			writer.Close();
-			fs.Close();
+			using (FileStream fs = new FileStream(findRegexFileInfo.FullName, FileMode.Create)) {
+				XmlWriter writer = new XmlTextWriter(fs, Encoding.Unicode);
+				ser.Serialize(writer, findHistoryItems);
+				writer.Close();
+			}
 		}
 
 		private void SaveReplaceHistoryItems() {
 			XmlSerializer ser = new XmlSerializer(typeof(List<HistoryItem>));
-			FileStream fs = new FileStream(replaceRegexFileInfo.FullName, FileMode.Create);
-			XmlWriter writer = new XmlTextWriter(fs, Encoding.Unicode);
-			ser.Serialize(writer, replaceHistoryItems);
-			writer.Close();
-			fs.Close();
+			using (FileStream fs = new FileStream(replaceRegexFileInfo.FullName, FileMode.Create)) {
+				XmlWriter writer = new XmlTextWriter(fs, Encoding.Unicode);
+				ser.Serialize(writer, replaceHistoryItems);
+				writer.Close();
+			}
 		}
 	}
 }

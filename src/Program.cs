@@ -31,8 +31,8 @@ namespace CopyCleaner
         }
 
         /// <summary>
-        /// Any failure while writing is swallowed, so a failed save leaves no sign for the caller
-        /// and may leave a partial or empty file.
+        /// A failure while writing is shown to the user in an error message; the file may then be
+        /// partial or empty.
         /// </summary>
         public static void SerializeDataToFile(object ObjectToSerialize, string FilePath, bool UseEncryption)
         {
@@ -59,15 +59,17 @@ namespace CopyCleaner
                 }
                 else
                 {
-                    FileStream fStream = new FileStream(FilePath, FileMode.Create);
-                    XmlWriter tWriter = new XmlTextWriter(fStream, System.Text.Encoding.Unicode);
-                    serializer.Serialize(tWriter, ObjectToSerialize);
-                    tWriter.Close();
-                    fStream.Close();
+                    using (FileStream fStream = new FileStream(FilePath, FileMode.Create))
+                    {
+                        XmlWriter tWriter = new XmlTextWriter(fStream, System.Text.Encoding.Unicode);
+                        serializer.Serialize(tWriter, ObjectToSerialize);
+                        tWriter.Close();
+                    }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Settings could not be saved: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
         }
 
@@ -105,7 +107,15 @@ namespace CopyCleaner
             }
             if (File.Exists(ProgramConfigurationFile))
             {
-                ProgramConfiguration = DeserializeDataFromFile<ProgramConfiguration>(ProgramConfigurationFile, false);
+                // A corrupt or truncated file, e.g. from a failed save, is replaced by defaults.
+                try
+                {
+                    ProgramConfiguration = DeserializeDataFromFile<ProgramConfiguration>(ProgramConfigurationFile, false);
+                }
+                catch (InvalidOperationException)
+                {
+                    CreateDefaultProgramConfiguration();
+                }
             }
             else
             {

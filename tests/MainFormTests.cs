@@ -46,6 +46,9 @@ namespace CopyCleaner.Tests
             string config = Path.Combine(home, "Copy Cleaner", "Program.config");
             Ui.RunProgram(home, folder => File.Exists(Path.Combine(folder, "Persistence", "MainForm.xml")));
             Assert.Equal(new ProgramConfiguration().GetCurrentFileVersion(), Program.DeserializeDataFromFile<ProgramConfiguration>(config, false).FileVersion);
+            File.WriteAllText(config, "<ProgramConfiguration><ShowHelp>");
+            Ui.RunProgram(home, folder => new FileInfo(config).Length > 0 && !File.ReadAllText(config).EndsWith("<ShowHelp>"));
+            Assert.True(Program.DeserializeDataFromFile<ProgramConfiguration>(config, false).ShowHelp);
             using (MainForm form = Ui.Start())
             {
                 Assert.Equal("Copy Cleaner", form.Text);
@@ -77,6 +80,8 @@ namespace CopyCleaner.Tests
                 Clipboard.SetText("something else");
                 form.Get<Button>("CopyButton").PerformClick();
                 Assert.Equal("all\r\nof it", Clipboard.GetText());
+                form.Get<TextBox>("TextMemoEdit").Text = "";
+                form.Get<Button>("CopyButton").PerformClick();
             }
         }
 
@@ -179,6 +184,12 @@ namespace CopyCleaner.Tests
                 Assert.Equal(new[] { "1", "2" }, replace.Items.Cast<string>());
                 Assert.Equal(("z", "1"), (find.Text, replace.Text));
             }
+            File.WriteAllText(Program.LocalAppDataPath + @"\ReplaceRegex.config", "");
+            using (MainForm form = Ui.Restart())
+            {
+                Assert.Equal(3, form.Get<ComboBox>("FindRegexComboBoxEdit").Items.Count);
+                Assert.Empty(form.Get<ComboBox>("ReplaceRegexComboBoxEdit").Items);
+            }
         }
 
         [Fact]
@@ -260,6 +271,8 @@ namespace CopyCleaner.Tests
                 Assert.Equal("Yb", Clipboard.GetText());
                 form.Key(Keys.Control | Keys.A);
                 Assert.Equal(3, memo.SelectionLength);
+                memo.Text = "";
+                Assert.True(form.Key(Keys.Control | Keys.C));
             }
         }
 

@@ -22,10 +22,10 @@ namespace CopyCleaner.Tests
         }
 
         [Fact]
-        public void FailedWriteIsSwallowedAndMissingCorruptOrWronglyKeyedFilesThrow()
+        public void FailedWriteShowsAnErrorAndMissingCorruptOrWronglyKeyedFilesThrow()
         {
             string folder = Ui.NewFolder();
-            Program.SerializeDataToFile(new ProgramConfiguration(), Path.Combine(folder, "missing", "Settings.config"), true);
+            Assert.Equal("Error", Ui.CloseModal(() => Program.SerializeDataToFile(new ProgramConfiguration(), Path.Combine(folder, "missing", "Settings.config"), true)).Text);
             string path = Path.Combine(folder, "Settings.config");
             Assert.ThrowsAny<Exception>(() => Program.DeserializeDataFromFile<ProgramConfiguration>(path, true));
             File.WriteAllText(path, "<ProgramConfiguration><ShowHelp>");

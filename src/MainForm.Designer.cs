@@ -60,7 +60,7 @@ namespace CopyCleaner {
 			this.ProgramInfoHyperlink = new DevExpress.XtraEditors.HyperlinkLabelControl();
 			this.ReplaceRegexComboBoxEdit = new DevExpress.XtraEditors.ComboBoxEdit();
 			this.ReplaceContextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
-			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.ReplaceRemoveSelectedContextMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.ReplaceRemoveAllContextMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
 			this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -221,7 +221,7 @@ namespace CopyCleaner {
 			this.FindContextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.FindRemoveSelectedContextMenuItem,
 			this.FindRemoveAllContextMenuItem});
-			this.FindContextMenuStrip.Name = "contextMenuStrip1";
+			this.FindContextMenuStrip.Name = "FindContextMenuStrip";
 			this.FindContextMenuStrip.Size = new System.Drawing.Size(176, 48);
 			// 
 			// FindRemoveSelectedContextMenuItem
@@ -383,18 +383,18 @@ namespace CopyCleaner {
 			this.FormToolTipController.SetAllowHtmlText(this.ReplaceContextMenuStrip, DevExpress.Utils.DefaultBoolean.Default);
 			this.ReplaceContextMenuStrip.BackColor = System.Drawing.SystemColors.ControlDark;
 			this.ReplaceContextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-			this.toolStripMenuItem1,
+			this.ReplaceRemoveSelectedContextMenuItem,
 			this.ReplaceRemoveAllContextMenuItem});
-			this.ReplaceContextMenuStrip.Name = "contextMenuStrip1";
+			this.ReplaceContextMenuStrip.Name = "ReplaceContextMenuStrip";
 			this.ReplaceContextMenuStrip.Size = new System.Drawing.Size(176, 48);
 			// 
-			// toolStripMenuItem1
+			// ReplaceRemoveSelectedContextMenuItem
 			// 
-			this.toolStripMenuItem1.Image = global::CopyCleaner.Properties.Resources.Close;
-			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-			this.toolStripMenuItem1.Size = new System.Drawing.Size(175, 22);
-			this.toolStripMenuItem1.Text = "Remove selected";
-			this.toolStripMenuItem1.Click += new System.EventHandler(this.ReplaceRemoveSelectedContextMenuItem_Click);
+			this.ReplaceRemoveSelectedContextMenuItem.Image = global::CopyCleaner.Properties.Resources.Close;
+			this.ReplaceRemoveSelectedContextMenuItem.Name = "ReplaceRemoveSelectedContextMenuItem";
+			this.ReplaceRemoveSelectedContextMenuItem.Size = new System.Drawing.Size(175, 22);
+			this.ReplaceRemoveSelectedContextMenuItem.Text = "Remove selected";
+			this.ReplaceRemoveSelectedContextMenuItem.Click += new System.EventHandler(this.ReplaceRemoveSelectedContextMenuItem_Click);
 			// 
 			// ReplaceRemoveAllContextMenuItem
 			// 
@@ -717,7 +717,7 @@ namespace CopyCleaner {
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
 		private DevExpress.XtraLayout.SimpleSeparator simpleSeparator1;
 		private System.Windows.Forms.ContextMenuStrip ReplaceContextMenuStrip;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem ReplaceRemoveSelectedContextMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem ReplaceRemoveAllContextMenuItem;
 		private DevExpress.Utils.DefaultToolTipController FormToolTipController;
 		private BarcodeViewer.SkinRegistration skinRegistration1;

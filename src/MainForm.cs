@@ -157,7 +157,7 @@ namespace CopyCleaner {
 			string findRegex = FindRegexComboBoxEdit.Text;
 			string replaceRegex = ReplaceRegexComboBoxEdit.Text;
 
-			string outputString2 = "";
+			string trimmedText = "";
 
 			// Runs before the one-line step so that runs of breaks are collapsed first.
 			// "a\r\n\r\n\r\nb" becomes "a\r\nb", which one-line mode then turns into "a b".
@@ -177,12 +177,12 @@ namespace CopyCleaner {
 			// only, so no break is added at the end.
 			string[] lines = Regex.Split(outputString, "\r\n");
 			for (int i = 0; i < lines.Length; i++) {
-				outputString2 += lines[i].Trim(' ', '\t');
+				trimmedText += lines[i].Trim(' ', '\t');
 				if (!OneLineCheckEdit.Checked && i < lines.Length - 1) {
-					outputString2 += "\r\n";
+					trimmedText += "\r\n";
 				}
 			}
-			outputString = outputString2;
+			outputString = trimmedText;
 
 			// Tab runs are always replaced, whatever the options say; "a\t\tb" becomes "a b".
 			outputString = Regex.Replace(outputString, @"(\t){1,}", " ");
@@ -332,22 +332,22 @@ namespace CopyCleaner {
 
 		private void UpdateFindRegexComboBox() {
 			FindRegexComboBoxEdit.Properties.Items.Clear();
-			ComboBoxItemCollection participantsTypeItems = FindRegexComboBoxEdit.Properties.Items;
-			participantsTypeItems.BeginUpdate();
+			ComboBoxItemCollection comboBoxItems = FindRegexComboBoxEdit.Properties.Items;
+			comboBoxItems.BeginUpdate();
 			foreach (HistoryItem item in findHistoryItems) {
-				participantsTypeItems.Add(item.RegExText);
+				comboBoxItems.Add(item.RegExText);
 			}
-			participantsTypeItems.EndUpdate();
+			comboBoxItems.EndUpdate();
 		}
 
 		private void UpdateReplaceRegexComboBox() {
 			ReplaceRegexComboBoxEdit.Properties.Items.Clear();
-			ComboBoxItemCollection participantsTypeItems = ReplaceRegexComboBoxEdit.Properties.Items;
-			participantsTypeItems.BeginUpdate();
+			ComboBoxItemCollection comboBoxItems = ReplaceRegexComboBoxEdit.Properties.Items;
+			comboBoxItems.BeginUpdate();
 			foreach (HistoryItem item in replaceHistoryItems) {
-				participantsTypeItems.Add(item.RegExText);
+				comboBoxItems.Add(item.RegExText);
 			}
-			participantsTypeItems.EndUpdate();
+			comboBoxItems.EndUpdate();
 		}
 
 		/// <summary>

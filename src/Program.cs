@@ -38,7 +38,6 @@ namespace CopyCleaner
         {
             try
             {
-                Type type = ObjectToSerialize.GetType();
                 XmlSerializer serializer = new XmlSerializer(ObjectToSerialize.GetType());
                 if (UseEncryption == true)
                 {
